@@ -34,7 +34,7 @@ public class Special : MonoBehaviour {
 				// The value rises from 0 to 1, then jumps back to 0 every duration seconds.
 				t = Mathf.Repeat (Time.time, duration) / duration;
 			} else {
-				t = Mathf.PerlinNoise (Time.time, duration) / duration;
+				t = Mathf.PerlinNoise (Time.time, duration);
 			}
 
 			if (nSelect_Efeito == 1) {

@@ -13,7 +13,7 @@ namespace UnityEngine {
 	public static class Mathf {
 		public static float Repeat (float t, float length) => t - MathF.Floor (t / length) * length;
 		public static float PingPong (float t, float length) => length - MathF.Abs (Repeat (t, length * 2) - length);
-		// Not the engine's own noise: a smooth value from 0 to 1 worked out from x and y.
+		// Not the engine's noise, but also smooth from 0 to 1.
 		public static float PerlinNoise (float x, float y) => (MathF.Sin (x * 1.7F + MathF.Cos (y * 2.3F)) + 1) / 2;
 	}
 	public static class Time {
